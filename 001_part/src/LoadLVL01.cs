@@ -1,0 +1,16 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Start and Update are both empty, so this component does nothing at runtime.
+/// </summary>
+public class LoadLVL01 : MonoBehaviour {
+    // Use this for initialization
+    void Start () {
+    }
+
+    // Update is called once per frame
+    void Update () {
+		
+	}
+}
