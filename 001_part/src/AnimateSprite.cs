@@ -19,5 +19,7 @@ public class AnimateSprite : MonoBehaviour {
 		int uIndex = index % uvAnimationTileX;
 		int vIndex = index / uvAnimationTileX;
 		Vector2 offset = new Vector2(uIndex * size.x, 1.0f - size.y - vIndex * size.y);
+		GetComponent<Renderer>().material.mainTextureScale = size;
+		GetComponent<Renderer>().material.mainTextureOffset = offset;
 	}
 }

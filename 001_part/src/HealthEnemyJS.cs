@@ -17,7 +17,7 @@ public class HealthEnemyJS : UnityEngine.MonoBehaviour
 	public UnityEngine.Animator anim;
 	public UnityEngine.Animation animation;
 	
-	public virtual void  start ()
+	public virtual void  Start ()
 	{
 		UnityEngine.Debug.Log("PLAYER HEALTH: " + playerHealth);
 		anim = ((UnityEngine.Animator)GetComponent("Animator"));

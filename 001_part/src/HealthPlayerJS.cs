@@ -17,7 +17,7 @@ public class HealthPlayerJS : UnityEngine.MonoBehaviour
 	[System.NonSerialized]
 	public static int BellyULoss = 0;
 	
-	public virtual void  start ()
+	public virtual void  Start ()
 	{
 		UnityEngine.Debug.Log("ENEMY HEALTH: " + enemyHealth);
 		anim = ((UnityEngine.Animator)GetComponent("Animator"));

@@ -45,9 +45,9 @@ public class timer_H_M_S : MonoBehaviour
 			// Whole minutes, truncated: 70 seconds gives 1.
 			string value = UnityBuiltins.parseInt(this.timer / 60).ToString();
 			string value2 = UnityBuiltins.parseInt(this.timer).ToString();
-			// Seconds within the minute; for 70 seconds that is 10, which falls in this branch and
-			// is shown as "1 : 010", while 5 shows as "1 : 05".
-			if (this.timer - UnityBuiltins.parseInt(value) * 60 <= 10f)
+			// Seconds within the minute; below 10 they get a leading zero, so 65 seconds shows as
+			// "1 : 05" and 70 as "1 : 10".
+			if (this.timer - UnityBuiltins.parseInt(value) * 60 < 10f)
 			{
 				value2 = RuntimeServices.op_Addition("0", UnityBuiltins.parseInt(this.timer - UnityBuiltins.parseInt(value) * 60).ToString());
 			}
