@@ -81,7 +81,7 @@ namespace UnityEngine
 		/// Adds the components that the type requires first, then calls the new component's Awake.
 		/// A Transform added this way replaces the object's transform, as a RectTransform does.
 		/// </summary>
-		public Component AddComponent(Type type)
+		internal Component AddComponent(Type type)
 		{
 			foreach (RequireComponent required in type.GetCustomAttributes(typeof(RequireComponent), true))
 				if (GetComponent(required.type) == null)
