@@ -19,9 +19,14 @@ namespace UnityEngine
 			loadedLevelName = name;
 		}
 
+		internal static readonly List<string> loading = new List<string>();
+
+		/// <summary>
+		/// Starts loading the named scene; it becomes current at the start of the next frame.
+		/// </summary>
 		public static void LoadLevelAsync(string name)
 		{
-			LoadLevel(name);
+			loading.Add(name);
 		}
 
 		public static void Quit()

@@ -118,6 +118,7 @@ namespace UnityEngine
 
 	public class Collider : Component
 	{
+		public bool enabled = true;
 	}
 
 	public class GUIText : Component

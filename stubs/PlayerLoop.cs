@@ -55,13 +55,16 @@ namespace UnityEngine
 		static int frame;
 
 		/// <summary>
-		/// Steps one frame of the given seconds of real time. On every live, active object each
-		/// behaviour gets Start on its first frame, then Update; then the coroutines that are due
-		/// resume; then OnGUI.
+		/// Steps one frame of the given seconds of real time. The scenes being loaded become current
+		/// first. On every live, active object each behaviour gets Start on its first frame, then
+		/// Update; then the coroutines that are due resume; then OnGUI.
 		/// </summary>
 		public static void Step(float seconds)
 		{
 			frame++;
+			foreach (string level in Application.loading)
+				Application.LoadLevel(level);
+			Application.loading.Clear();
 			Time.deltaTime = seconds * Time.timeScale;
 			Time.time += Time.deltaTime;
 			List<MonoBehaviour> behaviours = GameObject.scene.Where(go => go.activeSelf)
@@ -89,6 +92,7 @@ namespace UnityEngine
 		public static void Reset()
 		{
 			Application.LoadLevel("");
+			Application.loading.Clear();
 			routines.Clear();
 			Time.time = 0;
 			Time.timeScale = 1;

@@ -80,20 +80,22 @@ public class EffectsTests : EngineTest
 	}
 
 	[Fact]
-	public void Job22_PauseStopsTimeEachFrameAndRunResumes()
+	public void Job22_PauseStopsTimeEachFrameUntilRunResumes()
 	{
 		pausetime pause = Add<pausetime>();
 		Frame();
 		Assert.Equal(0, Time.timeScale);
 		pause.run();
+		Frame();
 		Assert.Equal(1, Time.timeScale);
+		pause.gameObject.SetActive(true);
 		Frame();
 		Assert.Equal(0, Time.timeScale);
 	}
 
 	static pickGold Pickup()
 	{
-		pickGold pickup = Add<pickGold>("gold");
+		pickGold pickup = Add<Collider>("gold").gameObject.AddComponent<pickGold>();
 		pickup.fx = Add<ParticleSystem>("fx").gameObject;
 		return pickup;
 	}

@@ -30,6 +30,9 @@ public class FightTests : EngineTest
 		Assert.True(player.GetComponent<Animator>().GetBool("headlefthit"));
 		player.OnTriggerEnter(Hit("Health"));
 		Assert.Equal(127, HealthEnemyJS.playerHealth);
+		player.blood6 = Blood();
+		player.OnTriggerEnter(Hit("upabdomenHit"));
+		Assert.Equal(1, player.GetComponent<Animator>().GetInteger("playerhit1"));
 	}
 
 	[Fact]

@@ -53,11 +53,12 @@ public class HudTests : EngineTest
 		HealthPlayerJS.enemyHealth = 75;
 		MagicPointLVL01.MagicCount = 90;
 		RectTransform yours = Bar<PlayerHealthBar>(), his = Bar<EnemyHealthBar>(), energy = Bar<EnemyENERGYBar>(), ko = Bar<KO_bar>();
+		ko.GetComponent<KO_bar>().minusvalue = 75;
 		Frame();
 		Assert.Equal(-440, yours.offsetMax.x, 3);
 		Assert.Equal(220, his.offsetMin.x, 3);
 		Assert.Equal(-4.370514, his.offsetMax.x, 3);
 		Assert.Equal(-88, energy.offsetMax.x, 3);
-		Assert.Equal(0, ko.offsetMax.x, 3);
+		Assert.Equal(-220, ko.offsetMax.x, 3);
 	}
 }

@@ -99,6 +99,7 @@ public class LookTests : EngineTest
 		Assert.Equal(new[] { "canvasbtn1_2", "canvasflag1_3", "canvasbtn2_2", "canvasflag2_3", "canvasbtn3_2", "canvasflag3_3", "canvaslock4_1" }, Active(locks));
 		Level.LevelCount = 10;
 		Frame();
+		Frame();
 		Assert.Equal("box5", Application.loadedLevelName);
 	}
 }

@@ -28,6 +28,7 @@ public class ProgressTests : EngineTest
 		Assert.Equal(5, PlayerPrefs.GetInt("JEMS"));
 		Assert.Equal(100, HealthPlayerJS.enemyHealth);
 		Assert.Equal("LOADING...", menu.info.text);
+		Frame();
 		Assert.Equal("box1", Application.loadedLevelName);
 	}
 
@@ -62,6 +63,7 @@ public class ProgressTests : EngineTest
 		Assert.Equal(10, PlayerPrefs.GetInt("MAGIC"));
 		Assert.Equal(50, PlayerPrefs.GetInt("JEMS"));
 		menu.Load_box2();
+		Frame();
 		Assert.Equal("box2", Application.loadedLevelName);
 	}
 
@@ -163,6 +165,7 @@ public class ProgressTests : EngineTest
 		Assert.Equal(100, PlayerPrefs.GetInt("GOLD"));
 		Assert.Equal(50, PlayerPrefs.GetInt("JEMS"));
 		Assert.Equal(10, PlayerPrefs.GetInt("MAGIC"));
+		Frame();
 		Assert.Equal("box1", Application.loadedLevelName);
 	}
 

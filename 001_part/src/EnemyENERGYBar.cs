@@ -19,7 +19,7 @@ public class EnemyENERGYBar : UnityEngine.MonoBehaviour
 		// -88.
 		barScale=0 - (100 - energy) * 8.8f;
 		rect.offsetMin=new UnityEngine.Vector2(0,rect.offsetMin.y);
-		rect.offsetMax=new UnityEngine.Vector2(barScale,rect.offsetMin.y);
+		rect.offsetMax=new UnityEngine.Vector2(barScale,rect.offsetMax.y);
 	}
 	public virtual void Main(){}
 }

@@ -19,7 +19,7 @@ public class EnemyHealthBar : UnityEngine.MonoBehaviour
 		// edge stays fixed.
 		barScale=(100 - health) * 8.8f;
 		rect.offsetMin=new UnityEngine.Vector2(barScale,rect.offsetMin.y);
-		rect.offsetMax=new UnityEngine.Vector2(- 4.370514f,rect.offsetMin.y);
+		rect.offsetMax=new UnityEngine.Vector2(- 4.370514f,rect.offsetMax.y);
 	}
 	public virtual void Main(){}
 }

@@ -27,8 +27,9 @@ public class GameResetter : MonoBehaviour {
 		PlayerPrefs.SetInt("MAGIC",MagicPointLVL01.MagicCount);
 		
 		
-		// Reloads the current scene, and loads "box1" if another scene is current.
-		Application.LoadLevelAsync (Application.loadedLevelName);
+		// Reloads "box1" if it is current, and loads it if another scene is current.
+		if (Application.loadedLevelName == "box1")
+			Application.LoadLevelAsync (Application.loadedLevelName);
 		if (Application.loadedLevelName != "box1")
 			Application.LoadLevel ("box1");
 		

@@ -29,6 +29,12 @@ public class HealthEnemyJS : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual void  OnTriggerEnter ( UnityEngine.Collider other )
 	{
+		// The hit integers are cleared on every trigger, so playerhit1 or playerhit2 set below
+		// stay 1 until the next one.
+		anim.SetInteger("playerhitmax",0);
+		anim.SetInteger("playerhit1",0);
+		anim.SetInteger("playerhit2",0);
+		anim.SetInteger("playerhit3",0);
 		if(other.name=="Health")
 		{
 			playerHealth+=30;
@@ -87,12 +93,6 @@ public class HealthEnemyJS : UnityEngine.MonoBehaviour
 			anim.SetInteger("playerhit1",1);
 			UnityEngine.Debug.Log("Player got HIT on HIP. Player Health: " + playerHealth);
 		}
-		// The hit integers are cleared on every trigger, so playerhit1 or playerhit2 set above
-		// stay 1 only within this call.
-		anim.SetInteger("playerhitmax",0);
-		anim.SetInteger("playerhit1",0);
-		anim.SetInteger("playerhit2",0);
-		anim.SetInteger("playerhit3",0);
 	}
 	public virtual void Main(){}
 }

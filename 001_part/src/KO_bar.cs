@@ -26,15 +26,13 @@ public class KO_bar : MonoBehaviour {
 	void Update () {
 
 
-        minusvalue = 100;
-
         // Example: minusvalue 100 gives 0, a full bar; 50 gives -440, which pulls the right edge
         // in by 440 units.
         barScale = 0 - ((100 - minusvalue) * 8.8f);
         
         rect.offsetMin = new Vector2(0, rect.offsetMin.y);
         //Use RIGHT offset for negative values
-        rect.offsetMax = new Vector2(barScale, rect.offsetMin.y);
+        rect.offsetMax = new Vector2(barScale, rect.offsetMax.y);
        
     }
 }

@@ -8,8 +8,8 @@ public class Menu_buttons : UnityEngine.MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Saves health, gold, gems, magic, level and help, starts an async load of the current scene,
-	/// then loads box2 unless box2 is already open.
+	/// Saves health, gold, gems, magic, level and help, then reloads box2 if it is already open, or
+	/// else loads it.
 	/// </summary>
 	public virtual void  Load_box2 ()
 	{
@@ -19,7 +19,7 @@ public class Menu_buttons : UnityEngine.MonoBehaviour
 		UnityEngine.PlayerPrefs.SetInt("MAGIC",MagicPointLVL01.MagicCount);
 		UnityEngine.PlayerPrefs.SetInt("LEVEL",global::Level.LevelCount);
 		UnityEngine.PlayerPrefs.SetInt("HELP",Helpcanvas.HelpCount);
-		UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
+		if(UnityEngine.Application.loadedLevelName=="box2")UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
 		if(UnityEngine.Application.loadedLevelName!="box2")UnityEngine.Application.LoadLevel("box2");
 	}
 	
@@ -49,7 +49,7 @@ public class Menu_buttons : UnityEngine.MonoBehaviour
 		HealthEnemyJS.P_BellyULoss=2;
 		PlayerPressUP.Strength=65;
 		info.text="LOADING...";
-		UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
+		if(UnityEngine.Application.loadedLevelName=="box1")UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
 		if(UnityEngine.Application.loadedLevelName!="box1")UnityEngine.Application.LoadLevel("box1");
 	}
 	
@@ -72,7 +72,7 @@ public class Menu_buttons : UnityEngine.MonoBehaviour
 		UnityEngine.PlayerPrefs.SetInt("GOLD",GoldpointLVL01.goldCount);
 		UnityEngine.PlayerPrefs.SetInt("JEMS",jemsPointLVL01.jemsCount);
 		info.text="LOADING...";
-		UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
+		if(UnityEngine.Application.loadedLevelName=="box1")UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
 		if(UnityEngine.Application.loadedLevelName!="box1")UnityEngine.Application.LoadLevel("box1");
 	}
 	
@@ -96,7 +96,7 @@ public class Menu_buttons : UnityEngine.MonoBehaviour
 		UnityEngine.PlayerPrefs.SetInt("GOLD",GoldpointLVL01.goldCount);
 		UnityEngine.PlayerPrefs.SetInt("JEMS",jemsPointLVL01.jemsCount);
 		info.text="LOADING...";
-		UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
+		if(UnityEngine.Application.loadedLevelName=="box1")UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
 		if(UnityEngine.Application.loadedLevelName!="box1")UnityEngine.Application.LoadLevel("box1");
 	}
 	
@@ -118,7 +118,7 @@ public class Menu_buttons : UnityEngine.MonoBehaviour
 		UnityEngine.PlayerPrefs.SetInt("GOLD",GoldpointLVL01.goldCount);
 		UnityEngine.PlayerPrefs.SetInt("JEMS",jemsPointLVL01.jemsCount);
 		info.text="LOADING...";
-		UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
+		if(UnityEngine.Application.loadedLevelName=="box1")UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
 		if(UnityEngine.Application.loadedLevelName!="box1")UnityEngine.Application.LoadLevel("box1");
 	}
 	
@@ -140,7 +140,7 @@ public class Menu_buttons : UnityEngine.MonoBehaviour
 		UnityEngine.PlayerPrefs.SetInt("GOLD",GoldpointLVL01.goldCount);
 		UnityEngine.PlayerPrefs.SetInt("JEMS",jemsPointLVL01.jemsCount);
 		info.text="LOADING...";
-		UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
+		if(UnityEngine.Application.loadedLevelName=="box1")UnityEngine.Application.LoadLevelAsync(UnityEngine.Application.loadedLevelName);
 		if(UnityEngine.Application.loadedLevelName!="box1")UnityEngine.Application.LoadLevel("box1");
 	}
 	

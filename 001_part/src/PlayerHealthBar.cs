@@ -19,7 +19,7 @@ public class PlayerHealthBar : UnityEngine.MonoBehaviour
 		// gives a positive offset.
 		barScale=0 - (100 - health) * 8.8f;
 		rect.offsetMin=new UnityEngine.Vector2(0,rect.offsetMin.y);
-		rect.offsetMax=new UnityEngine.Vector2(barScale,rect.offsetMin.y);
+		rect.offsetMax=new UnityEngine.Vector2(barScale,rect.offsetMax.y);
 	}
 	public virtual void Main(){}
 }

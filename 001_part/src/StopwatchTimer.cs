@@ -13,7 +13,7 @@ public class StopwatchTimer : MonoBehaviour {
     // Use this for initialization
     public void Start () {
         timerOn = true;
-        buttonText = "Start";
+        buttonText = "Stop";
     }
 	
     /// <summary>

@@ -296,12 +296,10 @@ public class changeLOCKlevel : MonoBehaviour
             PlayerPressUP.Strength = 53;
         }
         
-        // At 10 the current scene reloads, and the scene named "box5" is loaded if it is not
-        // already the current one.
+        // At 10 the scene named "box5" is loaded if it is not already the current one.
         if(Level.LevelCount == 10)
         {
             
-            Application.LoadLevelAsync (Application.loadedLevelName);
                if (Application.loadedLevelName != "box5")Application.LoadLevel ("box5");
         }
     }

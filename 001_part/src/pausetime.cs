@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// Update sets the time scale back to 0 every frame, so run() only resumes play until the next
-/// frame.
+/// Update sets the time scale to 0 every frame while this object is active; run() resumes play
+/// and deactivates it.
 /// </summary>
 public class pausetime : MonoBehaviour {
     public void Start()
@@ -17,5 +17,6 @@ public class pausetime : MonoBehaviour {
     public void run(){
 
         Time.timeScale = 1;
+        gameObject.SetActive(false);
     }
 }

@@ -37,6 +37,7 @@ public class pickGold : MonoBehaviour {
 		if(other.tag=="Player")
 		{
 			GoldpointLVL01.goldCount+=5;
+			GetComponent<Collider>().enabled = false;
 			
             fx.GetComponent<ParticleSystem>().Play();
 			Debug.Log("got gold");

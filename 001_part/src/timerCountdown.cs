@@ -34,6 +34,11 @@ public class timerCountdown : MonoBehaviour
 
 	public virtual void Update()
 	{
+		// Once the countdown has reached zero, the death alert has been shown.
+		if (this.timer <= 0f)
+		{
+			return;
+		}
 		this.timer -= Time.deltaTime;
 		bool flag = this.timer <= 0f;
 		if (!flag)
