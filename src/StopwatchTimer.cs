@@ -27,11 +27,10 @@ public class StopwatchTimer : MonoBehaviour {
 
     public void  OnGUI () {
 
-        float temp = time;
-        int minutes = (int)(temp/60);
-        int seconds = (int)(temp % 60);
+        int minutes = (int)(time/60);
+        int seconds = (int)(time % 60);
         // Shows hundredths of a second: 75.456 gives 01:15:45.
-        int fraction = (int)(temp * 100 % 100);
+        int fraction = (int)(time * 100 % 100);
 
         textTime = string.Format("{0:00}:{1:00}:{2:00}", minutes, seconds, fraction);
         

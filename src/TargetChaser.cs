@@ -1,9 +1,5 @@
-using Boo.Lang.Runtime;
 using System;
-using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityScript.Lang;
-using UnityEngine.UI;
 
 
 [Serializable]
@@ -39,8 +35,7 @@ public class TargetChaser : MonoBehaviour
 		// Turns toward the target every frame whatever the distance, eased by rotationSpeed times
 		// the frame time.
 		this.myTransform.rotation = Quaternion.Slerp(this.myTransform.rotation, Quaternion.LookRotation(this.target.position - this.myTransform.position), this.rotationSpeed * Time.deltaTime);
-		bool flag = Vector3.Distance(base.transform.position, this.target.transform.position) < 20f;
-		if (!flag)
+		if (Vector3.Distance(base.transform.position, this.target.transform.position) >= 20f)
 		{
 			return;
 		}

@@ -1,8 +1,5 @@
-using Boo.Lang.Runtime;
 using System;
-using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityScript.Lang;
 using UnityEngine.UI;
 
 [Serializable]
@@ -40,8 +37,7 @@ public class timerCountdown : MonoBehaviour
 			return;
 		}
 		this.timer -= Time.deltaTime;
-		bool flag = this.timer <= 0f;
-		if (!flag)
+		if (this.timer > 0f)
 		{
 			return;
 		}
@@ -57,6 +53,6 @@ public class timerCountdown : MonoBehaviour
 	public virtual void OnGUI()
 	{
 	    // Format "0" rounds to the nearest whole second, so 0.6 seconds left shows as 1.
-	    countdown.text = RuntimeServices.op_Addition(string.Empty, this.timer.ToString("0"));
+	    countdown.text = this.timer.ToString("0");
 	}
 }

@@ -1,27 +1,6 @@
 // A plain stand-in for the UnityScript runtime that the converted scripts call.
 using System.Globalization;
 
-namespace Boo.Lang.Runtime
-{
-	public static class RuntimeServices
-	{
-		public static string op_Addition(string lhs, string rhs)
-		{
-			return lhs + rhs;
-		}
-
-		public static string op_Addition(string lhs, object rhs)
-		{
-			return lhs + rhs;
-		}
-
-		public static string op_Addition(object lhs, string rhs)
-		{
-			return lhs + rhs;
-		}
-	}
-}
-
 namespace UnityScript.Lang
 {
 	public static class UnityBuiltins
