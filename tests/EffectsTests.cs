@@ -6,7 +6,7 @@ using Xunit;
 public class EffectsTests : EngineTest
 {
 	[Fact]
-	public void Job17_KoPanelsPlacedThenSwappedWithSound()
+	public void KoPanelsPlacedThenSwappedWithSound()
 	{
 		KoPanelManager ko = Wire(Add<KoPanelManager>());
 		Frame();
@@ -18,7 +18,7 @@ public class EffectsTests : EngineTest
 	}
 
 	[Fact]
-	public void Job19_StopwatchCountsScaledTimeAndTurnsOffAndResets()
+	public void StopwatchCountsScaledTimeAndTurnsOffAndResets()
 	{
 		GUIText text = Add<GUIText>();
 		StopwatchTimer stopwatch = text.gameObject.AddComponent<StopwatchTimer>();
@@ -39,7 +39,7 @@ public class EffectsTests : EngineTest
 	}
 
 	[Fact]
-	public void Job20_CountdownFromTenThenDeathAlert()
+	public void CountdownFromTenThenDeathAlert()
 	{
 		HealthEnemyJS.playerHealth = 90;
 		timerCountdown countdown = Wire(Add<timerCountdown>());
@@ -56,7 +56,7 @@ public class EffectsTests : EngineTest
 	}
 
 	[Fact]
-	public void Job21_RoundTimerShowsMinutesAndPaddedSecondsAndTheClock()
+	public void RoundTimerShowsMinutesAndPaddedSecondsAndTheClock()
 	{
 		timer_H_M_S timer = Add<timer_H_M_S>();
 		timer.displayText = Add<Text>();
@@ -80,7 +80,7 @@ public class EffectsTests : EngineTest
 	}
 
 	[Fact]
-	public void Job22_PauseStopsTimeEachFrameUntilRunResumes()
+	public void PauseStopsTimeEachFrameUntilRunResumes()
 	{
 		pausetime pause = Add<pausetime>();
 		Frame();
@@ -101,7 +101,7 @@ public class EffectsTests : EngineTest
 	}
 
 	[Fact]
-	public void Job23_PlayerPicksGoldAndThePickupGoesAfterTheEffect()
+	public void PlayerPicksGoldAndThePickupGoesAfterTheEffect()
 	{
 		GoldpointLVL01.goldCount = 10;
 		pickGold pickup = Pickup();
@@ -128,7 +128,7 @@ public class EffectsTests : EngineTest
 	}
 
 	[Fact]
-	public void Job24_FireAndMagicEffectsRunForFourSeconds()
+	public void FireAndMagicEffectsRunForFourSeconds()
 	{
 		FireEffect fire = Wire(Add<FireEffect>());
 		MagicThrower magic = Wire(Add<MagicThrower>());
@@ -147,7 +147,7 @@ public class EffectsTests : EngineTest
 	}
 
 	[Fact]
-	public void Job25_CameraEasesTowardTheMountAndSwitches()
+	public void CameraEasesTowardTheMountAndSwitches()
 	{
 		LerpCam cam = Add<LerpCam>();
 		cam.setMount(Add<Transform>());
@@ -162,7 +162,7 @@ public class EffectsTests : EngineTest
 	}
 
 	[Fact]
-	public void Job26_ChaserTurnsToThePlayerAndMovesOnlyWithinTwentyUnits()
+	public void ChaserTurnsToThePlayerAndMovesOnlyWithinTwentyUnits()
 	{
 		GameObject player = new GameObject("player");
 		player.tag = "player";
@@ -177,7 +177,7 @@ public class EffectsTests : EngineTest
 	}
 
 	[Fact]
-	public void Job27_SpriteFrameForTheElapsedTime()
+	public void SpriteFrameForTheElapsedTime()
 	{
 		AnimateSprite sprite = Add<Renderer>().gameObject.AddComponent<AnimateSprite>();
 		Frame(3.5f);

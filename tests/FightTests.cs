@@ -16,7 +16,7 @@ public class FightTests : EngineTest
 	}
 
 	[Fact]
-	public void Job03_PlayerIsHitAndHealthPickupAddsThirtyWithoutCap()
+	public void PlayerIsHitAndHealthPickupAddsThirtyWithoutCap()
 	{
 		HealthEnemyJS.playerHealth = 100;
 		HealthEnemyJS.P_HeadLLoss = 3;
@@ -36,7 +36,7 @@ public class FightTests : EngineTest
 	}
 
 	[Fact]
-	public void Job04_OpponentIsHitWithHeadAndBodyRewards()
+	public void OpponentIsHitWithHeadAndBodyRewards()
 	{
 		HealthPlayerJS.enemyHealth = 100;
 		HealthPlayerJS.HeadLLoss = 2;
@@ -63,7 +63,7 @@ public class FightTests : EngineTest
 	}
 
 	[Fact]
-	public void Job05_AttackButtonsSetPressedButtonAndHitsLeft()
+	public void AttackButtonsSetPressedButtonAndHitsLeft()
 	{
 		GoldpointLVL01.goldCount = 100;
 		remainingHits.hitRemain = -1;
@@ -79,7 +79,7 @@ public class FightTests : EngineTest
 	}
 
 	[Fact]
-	public void Job06_AttacksAtOrAboveTheGoldAreHidden()
+	public void AttacksAtOrAboveTheGoldAreHidden()
 	{
 		GoldpointLVL01.goldCount = 30;
 		AttackVisibility attacks = Wire(Add<AttackVisibility>());

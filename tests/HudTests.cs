@@ -5,7 +5,7 @@ using Xunit;
 public class HudTests : EngineTest
 {
 	[Fact]
-	public void Job01_HudLabelsShowTheirStatics()
+	public void HudLabelsShowTheirStatics()
 	{
 		GoldpointLVL01.goldCount = 250;
 		EnergypointLVL01.EnergyCount = 7;
@@ -47,7 +47,7 @@ public class HudTests : EngineTest
 	}
 
 	[Fact]
-	public void Job02_BarsFollowTheirValues()
+	public void BarsFollowTheirValues()
 	{
 		HealthEnemyJS.playerHealth = 50;
 		HealthPlayerJS.enemyHealth = 75;

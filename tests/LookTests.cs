@@ -4,7 +4,7 @@ using Xunit;
 public class LookTests : EngineTest
 {
 	[Fact]
-	public void Job09_OnlyTheChosenObjectIsActiveAndEightHidesAll()
+	public void OnlyTheChosenObjectIsActiveAndEightHidesAll()
 	{
 		Hair.HairCount = 5;
 		Vuru.VuruCount = 8;
@@ -21,7 +21,7 @@ public class LookTests : EngineTest
 	}
 
 	[Fact]
-	public void Job10_BodyColourOfTheHighestReachedBlockOnBothRenderers()
+	public void BodyColourOfTheHighestReachedBlockOnBothRenderers()
 	{
 		ChangeBODYColor body = Add<Renderer>().gameObject.AddComponent<ChangeBODYColor>();
 		body.rend1 = Add<Renderer>();
@@ -37,7 +37,7 @@ public class LookTests : EngineTest
 	}
 
 	[Fact]
-	public void Job11_ChosenShortsAndShoesTexturesAreShownAndSaved()
+	public void ChosenShortsAndShoesTexturesAreShownAndSaved()
 	{
 		changePANT pant = Wire(Add<Renderer>().gameObject.AddComponent<changePANT>());
 		changeSHOE shoe = Wire(Add<Renderer>().gameObject.AddComponent<changeSHOE>());
@@ -51,7 +51,7 @@ public class LookTests : EngineTest
 	}
 
 	[Fact]
-	public void Job12_FixedColourIsSetOnceAtStart()
+	public void FixedColourIsSetOnceAtStart()
 	{
 		ChangeColor color = Add<Renderer>().gameObject.AddComponent<ChangeColor>();
 		color.red = 1;
@@ -64,7 +64,7 @@ public class LookTests : EngineTest
 	}
 
 	[Fact]
-	public void Job13_OneStadiumByLevelAndFiveToNineRepeat()
+	public void OneStadiumByLevelAndFiveToNineRepeat()
 	{
 		Level.LevelCount = 2;
 		changeLOADlevel stadiums = Wire(Add<changeLOADlevel>());
@@ -79,7 +79,7 @@ public class LookTests : EngineTest
 	}
 
 	[Fact]
-	public void Job14_LocksOpenByLevelAndTheButtonSavesIt()
+	public void LocksOpenByLevelAndTheButtonSavesIt()
 	{
 		Level.LevelCount = 0;
 		changeLOCKlevel locks = Wire(Add<changeLOCKlevel>());

@@ -14,7 +14,7 @@ public class ProgressTests : EngineTest
 	}
 
 	[Fact]
-	public void Job07_CountryFightLiftsGoldAndLowHealthThenLoadsBox1()
+	public void CountryFightLiftsGoldAndLowHealthThenLoadsBox1()
 	{
 		GoldpointLVL01.goldCount = 40;
 		HealthEnemyJS.playerHealth = 20;
@@ -50,7 +50,7 @@ public class ProgressTests : EngineTest
 	}
 
 	[Fact]
-	public void Job07_MapQuitAndResetSaveTheirKeys()
+	public void MapQuitAndResetSaveTheirKeys()
 	{
 		Score.ScoreCount = 12;
 		Level.LevelCount = 3;
@@ -68,7 +68,7 @@ public class ProgressTests : EngineTest
 	}
 
 	[Fact]
-	public void Job08_SaveThenRestoreAtStartAndNewGame()
+	public void SaveThenRestoreAtStartAndNewGame()
 	{
 		HealthEnemyJS.playerHealth = 70;
 		GoldpointLVL01.goldCount = 120;
@@ -90,7 +90,7 @@ public class ProgressTests : EngineTest
 	}
 
 	[Fact]
-	public void Job08_LoadKeepsZeroHealthLevelAndScore()
+	public void LoadKeepsZeroHealthLevelAndScore()
 	{
 		PlayerPrefs.SetInt("GOLD", 30);
 		PlayerPrefs.SetInt("LEVEL", 4);
@@ -106,7 +106,7 @@ public class ProgressTests : EngineTest
 	}
 
 	[Fact]
-	public void Job08_ClaimRewardCapsHealthAndRaisesTheLevel()
+	public void ClaimRewardCapsHealthAndRaisesTheLevel()
 	{
 		HealthEnemyJS.playerHealth = -10;
 		Level.LevelCount = 1;
@@ -119,7 +119,7 @@ public class ProgressTests : EngineTest
 	}
 
 	[Fact]
-	public void Job08_SaveLoadLoadButtonLogs()
+	public void SaveLoadLoadButtonLogs()
 	{
 		StringWriter console = new StringWriter();
 		Console.SetOut(console);
@@ -128,7 +128,7 @@ public class ProgressTests : EngineTest
 	}
 
 	[Fact]
-	public void Job15_HelpReleaseDestroysThePanelAndSavesStartingValues()
+	public void HelpReleaseDestroysThePanelAndSavesStartingValues()
 	{
 		Helpcanvas.HelpCount = 0;
 		Level.LevelCount = 6;
@@ -144,7 +144,7 @@ public class ProgressTests : EngineTest
 	}
 
 	[Fact]
-	public void Job15_PanelIsGoneAtStartWhenHelpIsOne()
+	public void PanelIsGoneAtStartWhenHelpIsOne()
 	{
 		Helpcanvas.HelpCount = 1;
 		Helpcanvasdelete help = Wire(Add<Helpcanvasdelete>());
@@ -154,7 +154,7 @@ public class ProgressTests : EngineTest
 	}
 
 	[Fact]
-	public void Job16_ResetAfterKoMovesAlertsSavesAndLoadsBox1()
+	public void ResetAfterKoMovesAlertsSavesAndLoadsBox1()
 	{
 		GoldpointLVL01.goldCount = 3;
 		GameResetter resetter = Wire(Add<GameResetter>());
@@ -170,7 +170,7 @@ public class ProgressTests : EngineTest
 	}
 
 	[Fact]
-	public void Job18_AdRewardAddsCapsPlayerHealthAndRefillsTheEnemy()
+	public void AdRewardAddsCapsPlayerHealthAndRefillsTheEnemy()
 	{
 		HealthEnemyJS.playerHealth = 80;
 		HealthPlayerJS.enemyHealth = 10;
